@@ -4,7 +4,7 @@ using QuaroVio.Crosspromo;
 using Uniblocks;
 
 foreach (Facing facing in Enum.GetValues<Facing>())
-	Console.WriteLine($"{facing}: {(Direction)(int)facing}");
+	Console.WriteLine($"{facing}: {(Direction)facing}");
 
 // A fence post joined to rails on two opposite sides.
 ConnectedBlock fencePost = new ConnectedBlock { type = connectionType.neighbor2I };

@@ -13,7 +13,7 @@ namespace Tests
 		public void EachFacingHasTheSameIntUnderTheSameNameInDirection()
 		{
 			foreach (Facing facing in Enum.GetValues<Facing>())
-				Assert.Equal(facing.ToString(), ((Direction)(int)facing).ToString());
+				Assert.Equal(facing.ToString(), ((Direction)facing).ToString());
 		}
 
 		[Fact]
